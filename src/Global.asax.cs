@@ -27,5 +27,10 @@ namespace Quickie
                 new FluentValidationModelBinder(
                     new AttributedValidatorFactory());
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}/{id}", new { action = "Index", id = "" });
+        }
     }
 }

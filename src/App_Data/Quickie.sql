@@ -1,0 +1,10 @@
+CREATE TABLE Company (ID PRIMARY KEY);
+CREATE TABLE Person (ID PRIMARY KEY, CompanyID);
+CREATE TABLE Category (ID PRIMARY KEY, ParentID);
+CREATE TABLE Product (ID PRIMARY KEY, CategoryID);
+CREATE TABLE Users (pId, Username, ApplicationName, Email, Comment, Password, PasswordQuestion, PasswordAnswer, IsApproved, LastActivityDate, LastLoginDate, LastPasswordChangedDate, CreationDate, IsOnLine, IsLockedOut, LastLockedOutDate, FailedPasswordAttemptCount, FailedPasswordAttemptWindowStart, FailedPasswordAnswerAttemptCount, FailedPasswordAnswerAttemptWindowStart);
+CREATE TABLE Roles (Rolename, ApplicationName);
+CREATE TABLE UsersInRoles (Username, Rolename, ApplicationName);
+INSERT INTO Roles VALUES ('Administrator', '/'), ('Korisnik', '/');
+INSERT INTO Users (pId, Username, ApplicationName, Password, IsApproved, IsLockedOut, CreationDate, LastActivityDate, LastPasswordChangedDate) VALUES ('admin', 'admin', '/', 'admin', 1, 0, '2026-01-01', '2026-01-01', '2026-01-01');
+INSERT INTO UsersInRoles VALUES ('admin', 'Administrator', '/');

@@ -1,0 +1,6 @@
+using Quickie.Models.Interfaces;
+
+namespace Quickie.Models.Data
+{
+    public class Repository<T> : IRepository<T> { }
+}

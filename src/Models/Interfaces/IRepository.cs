@@ -1,0 +1,4 @@
+namespace Quickie.Models.Interfaces
+{
+    public interface IRepository<T> { }
+}

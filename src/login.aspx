@@ -1,0 +1,2 @@
+<%@ Page %>
+<form runat="server"><asp:Login runat="server" /></form>

@@ -1,0 +1,16 @@
+// Stand-in for FluentValidation's MVC binder, which no served package holds. No model in this
+// project names a validator, so the binder binds as MVC's DefaultModelBinder.
+using System.Web.Mvc;
+
+namespace FluentValidation.Attributes
+{
+    public class AttributedValidatorFactory { }
+}
+
+namespace FluentValidation.Mvc
+{
+    public class FluentValidationModelBinder : DefaultModelBinder
+    {
+        public FluentValidationModelBinder(Attributes.AttributedValidatorFactory factory) { }
+    }
+}
