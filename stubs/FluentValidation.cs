@@ -1,5 +1,4 @@
-// Stand-in for FluentValidation's MVC binder, which no served package holds. No model in this
-// project names a validator, so the binder binds as MVC's DefaultModelBinder.
+// Stand-in for FluentValidation's MVC binder, which no served package holds: it binds as MVC's DefaultModelBinder.
 using System.Web.Mvc;
 
 namespace FluentValidation.Attributes

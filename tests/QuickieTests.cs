@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Web.Mvc;
@@ -14,7 +13,6 @@ public class QuickieTests
 {
     public QuickieTests()
     {
-        AppDomain.CurrentDomain.SetData("DataDirectory", ".");
         File.Delete("Quickie.sqlite");
         new DataClassesDataContext().ExecuteCommand(File.ReadAllText("../../../../src/App_Data/Quickie.sql"));
     }
@@ -40,6 +38,7 @@ public class QuickieTests
         controller.Save("ana", "secret!1");
         Assert.True(Roles.IsUserInRole("ana", "Korisnik"));
         Assert.NotNull(((MembershipUserCollection)((ViewResult)controller.List()).Model)["ana"]);
+        Assert.True(controller.GetType().GetMethod("Remove").IsDefined(typeof(ValidateAntiForgeryTokenAttribute), false));
         controller.Remove("ana");
         Assert.Null(Membership.GetUser("ana"));
     }

@@ -6,5 +6,5 @@ CREATE TABLE Users (pId, Username, ApplicationName, Email, Comment, Password, Pa
 CREATE TABLE Roles (Rolename, ApplicationName);
 CREATE TABLE UsersInRoles (Username, Rolename, ApplicationName);
 INSERT INTO Roles VALUES ('Administrator', '/'), ('Korisnik', '/');
-INSERT INTO Users (pId, Username, ApplicationName, Password, IsApproved, IsLockedOut, CreationDate, LastActivityDate, LastPasswordChangedDate) VALUES ('admin', 'admin', '/', 'admin', 1, 0, '2026-01-01', '2026-01-01', '2026-01-01');
+INSERT INTO Users VALUES ('admin', 'admin', '/', NULL, NULL, 'admin', NULL, NULL, 1, '2026-01-01', NULL, '2026-01-01', '2026-01-01', NULL, 0, NULL, NULL, NULL, NULL, NULL);
 INSERT INTO UsersInRoles VALUES ('admin', 'Administrator', '/');

@@ -10,6 +10,7 @@ namespace Quickie.Areas.Admin.Controllers {
       return View (Membership.GetAllUsers());
   }
 
+  [HttpPost, ValidateAntiForgeryToken]
   public ActionResult Remove (string UserName) {
       Membership.DeleteUser (UserName);
       return Redirect("/Admin/UserAdmin/List");
