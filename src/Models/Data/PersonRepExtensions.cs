@@ -24,7 +24,7 @@ namespace Quickie.Models.Data
       Expression<Func<Person, object>> loadCompany = p => p.Company;
       dlo.LoadWith (loadCompany);
       dl.LoadOptions = dlo;
-      var taff = dl.Companies.Join (dl.Persons, 
+      var persons = dl.Companies.Join (dl.Persons, 
           c => c.ID, 
           p => p.CompanyID, 
           (c, p) => new
@@ -35,7 +35,7 @@ namespace Quickie.Models.Data
           .Where (h => h.c.ID == ID)
           .Select (h => h.p);
 
-      return taff.ToList ();
+      return persons.ToList ();
         }
         }
         
