@@ -2,11 +2,9 @@
 
 using Quickie.Models.Entities;
 using Quickie.Models.Interfaces;
-using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Expressions;
 
 
 #endregion
@@ -21,8 +19,7 @@ namespace Quickie.Models.Data
       
       DataLoadOptions dlo = new DataLoadOptions();
 
-      Expression<Func<Person, object>> loadCompany = p => p.Company;
-      dlo.LoadWith (loadCompany);
+      dlo.LoadWith<Person> (p => p.Company);
       dl.LoadOptions = dlo;
       var persons = dl.Companies.Join (dl.Persons, 
           c => c.ID, 
